@@ -40,6 +40,7 @@ namespace Plugin.Extension.Tests
         [InlineData(LogEventLevel.Error, true, "ERROR", true)]
         [InlineData(LogEventLevel.Error, false, "ERROR", false)]
         [InlineData(LogEventLevel.Debug, true, "WARN", false)]
+        [InlineData(LogEventLevel.Fatal, true, "ERROR", true)]
         public void LevelPicksTheHostLevelAndWhetherTheExceptionIsKept(
             LogEventLevel level, bool withException, string hostLevel, bool exceptionKept)
         {

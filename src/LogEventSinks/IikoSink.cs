@@ -18,13 +18,13 @@ namespace Plugin.Extension.LogEventSinks
         {
             string message = logEvent.RenderMessage(this._formatProvider);
 
-            // Only Error events pass their exception on to the host log. An exception attached to
-            // any other level is dropped, and only the rendered message is kept.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // Error and Fatal events pass their exception on to the host log. An exception attached
+            // to any other level is dropped, and only the rendered message is kept.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
             }
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
             }
@@ -34,8 +34,7 @@ namespace Plugin.Extension.LogEventSinks
             }
             else
             {
-                // Debug, Verbose, Warning and Fatal all land here, so even Fatal is written as a
-                // warning.
+                // Debug, Verbose and Warning land here and are written as warnings.
                 PluginContext.Log.Warn(message);
             }
         }
